@@ -9,6 +9,9 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
         private string[] _typeNameTable;
         private global::System.Type[] _typeTable;
         private global::System.Collections.Generic.List<global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider> _otherProviders;
+        private global::System.Collections.Generic.Dictionary<string, global::Microsoft.UI.Xaml.Markup.IXamlType> _xamlTypeCacheByName = new global::System.Collections.Generic.Dictionary<string, global::Microsoft.UI.Xaml.Markup.IXamlType>();
+        private global::System.Collections.Generic.Dictionary<global::System.Type, global::Microsoft.UI.Xaml.Markup.IXamlType> _xamlTypeCacheByType = new global::System.Collections.Generic.Dictionary<global::System.Type, global::Microsoft.UI.Xaml.Markup.IXamlType>();
+        private global::System.Collections.Generic.Dictionary<string, global::Microsoft.UI.Xaml.Markup.IXamlMember> _xamlMembers = new global::System.Collections.Generic.Dictionary<string, global::Microsoft.UI.Xaml.Markup.IXamlMember>();
 
         public global::Microsoft.UI.Xaml.Markup.IXamlType GetXamlTypeByType(global::System.Type type)
         {
@@ -28,8 +31,8 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
                     result = CreateXamlType(typeIndex);
                 }
 
-                global::Microsoft.UI.Xaml.Markup.XamlUserType userType = 
-                    result as global::Microsoft.UI.Xaml.Markup.XamlUserType;
+                global::AtlasToolbox.AtlasToolbox_XamlTypeInfo.XamlUserType userType = 
+                    result as global::AtlasToolbox.AtlasToolbox_XamlTypeInfo.XamlUserType;
 
                 if (
                     result == null || // Unknown to this provider
@@ -82,8 +85,8 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
                     result = CreateXamlType(typeIndex);
                 }
 
-                global::Microsoft.UI.Xaml.Markup.XamlUserType userType =
-                    result as global::Microsoft.UI.Xaml.Markup.XamlUserType;
+                global::AtlasToolbox.AtlasToolbox_XamlTypeInfo.XamlUserType userType =
+                    result as global::AtlasToolbox.AtlasToolbox_XamlTypeInfo.XamlUserType;
 
                 if (
                     result == null || // Unknown to this provider
@@ -383,6 +386,60 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
             return -1;
         }
 
+        private global::System.Collections.Generic.List<global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider> OtherProviders
+        {
+            get
+            {
+                if (_otherProviders == null)
+                {
+                    var otherProviders = new global::System.Collections.Generic.List<global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider>();
+                    global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider provider;
+                    provider = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlControlsXamlMetaDataProvider() as global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider;
+                    otherProviders.Add(provider);
+                    _otherProviders = otherProviders;
+                }
+                return _otherProviders;
+            }
+        }
+
+        private global::Microsoft.UI.Xaml.Markup.IXamlType CheckOtherMetadataProvidersForName(string typeName)
+        {
+            global::Microsoft.UI.Xaml.Markup.IXamlType xamlType = null;
+            global::Microsoft.UI.Xaml.Markup.IXamlType foundXamlType = null;
+            foreach (global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider xmp in OtherProviders)
+            {
+                xamlType = xmp.GetXamlType(typeName);
+                if (xamlType != null)
+                {
+                    if (xamlType.IsConstructible)    // not Constructible means it might be a Return Type Stub
+                    {
+                        return xamlType;
+                    }
+                    foundXamlType = xamlType;
+                }
+            }
+            return foundXamlType;
+        }
+
+        private global::Microsoft.UI.Xaml.Markup.IXamlType CheckOtherMetadataProvidersForType(global::System.Type type)
+        {
+            global::Microsoft.UI.Xaml.Markup.IXamlType xamlType = null;
+            global::Microsoft.UI.Xaml.Markup.IXamlType foundXamlType = null;
+            foreach (global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider xmp in OtherProviders)
+            {
+                xamlType = xmp.GetXamlType(type);
+                if (xamlType != null)
+                {
+                    if (xamlType.IsConstructible)    // not Constructible means it might be a Return Type Stub
+                    {
+                        return xamlType;
+                    }
+                    foundXamlType = xamlType;
+                }
+            }
+            return foundXamlType;
+        }
+
         object Activate_0_XamlControlsResources() { return new global::Microsoft.UI.Xaml.Controls.XamlControlsResources(); }
         object Activate_4_HeaderTile() { return new global::AtlasToolbox.Controls.HeaderTile(); }
         object Activate_10_HomePageHeaderImage() { return new global::AtlasToolbox.Controls.HomePageHeaderImage(); }
@@ -445,6 +502,81 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
         void StaticInitializer_38_NavigationViewOverflowLabelMode() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewOverflowLabelMode).TypeHandle); }
         void StaticInitializer_39_NavigationViewPaneDisplayMode() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode).TypeHandle); }
         void StaticInitializer_40_NavigationViewSelectionFollowsFocus() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewSelectionFollowsFocus).TypeHandle); }
+        void StaticInitializer_41_NavigationViewShoulderNavigationEnabled() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewShoulderNavigationEnabled).TypeHandle); }
+        void StaticInitializer_42_NavigationViewTemplateSettings() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewTemplateSettings).TypeHandle); }
+        void StaticInitializer_43_InfoBar() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.InfoBar).TypeHandle); }
+        void StaticInitializer_45_ICommand() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::System.Windows.Input.ICommand).TypeHandle); }
+        void StaticInitializer_46_InfoBarSeverity() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.InfoBarSeverity).TypeHandle); }
+        void StaticInitializer_47_InfoBarTemplateSettings() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.InfoBarTemplateSettings).TypeHandle); }
+        void StaticInitializer_48_Thickness() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Thickness).TypeHandle); }
+        void StaticInitializer_49_CornerRadius() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.CornerRadius).TypeHandle); }
+        void StaticInitializer_50_NavigationViewItem() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewItem).TypeHandle); }
+        void StaticInitializer_51_NavigationViewItemBase() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewItemBase).TypeHandle); }
+        void StaticInitializer_52_InfoBadge() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.InfoBadge).TypeHandle); }
+        void StaticInitializer_53_NavigationViewItemSeparator() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewItemSeparator).TypeHandle); }
+        void StaticInitializer_54_MainWindow() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::AtlasToolbox.MainWindow).TypeHandle); }
+        void StaticInitializer_55_List() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::System.Collections.Generic.List<global::AtlasToolbox.ViewModels.IConfigurationItem>).TypeHandle); }
+        void StaticInitializer_56_IConfigurationItem() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::AtlasToolbox.ViewModels.IConfigurationItem).TypeHandle); }
+        void StaticInitializer_57_ConfigurationType() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::AtlasToolbox.Enums.ConfigurationType).TypeHandle); }
+        void StaticInitializer_58_SettingsExpander() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::CommunityToolkit.WinUI.Controls.SettingsExpander).TypeHandle); }
+        void StaticInitializer_59_SettingsCard() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::CommunityToolkit.WinUI.Controls.SettingsCard).TypeHandle); }
+        void StaticInitializer_60_ContentAlignment() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::CommunityToolkit.WinUI.Controls.ContentAlignment).TypeHandle); }
+        void StaticInitializer_61_FontIconConverter() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::AtlasToolbox.Views.FontIconConverter).TypeHandle); }
+        void StaticInitializer_62_ConfigItemDataTemplateSelector() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::AtlasToolbox.Views.ConfigItemDataTemplateSelector).TypeHandle); }
+        void StaticInitializer_63_FontIconExtension() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::CommunityToolkit.WinUI.FontIconExtension).TypeHandle); }
+        void StaticInitializer_64_TextIconExtension() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::CommunityToolkit.WinUI.TextIconExtension).TypeHandle); }
+        void StaticInitializer_67_FontWeight() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Windows.UI.Text.FontWeight).TypeHandle); }
+        void StaticInitializer_68_FontStyle() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Windows.UI.Text.FontStyle).TypeHandle); }
+        void StaticInitializer_70_BreadcrumbBar() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.BreadcrumbBar).TypeHandle); }
+        void StaticInitializer_71_BreadcrumbBarItem() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.BreadcrumbBarItem).TypeHandle); }
+        void StaticInitializer_72_ConfigPage() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::AtlasToolbox.Views.ConfigPage).TypeHandle); }
+        void StaticInitializer_74_EdgeRemoverPage() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::AtlasToolbox.Views.CustomViews.EdgeRemoverPage).TypeHandle); }
+        void StaticInitializer_75_NumberBox() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.NumberBox).TypeHandle); }
+        void StaticInitializer_76_NumberBoxSpinButtonPlacementMode() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.NumberBoxSpinButtonPlacementMode).TypeHandle); }
+        void StaticInitializer_77_INumberFormatter2() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Windows.Globalization.NumberFormatting.INumberFormatter2).TypeHandle); }
+        void StaticInitializer_81_NumberBoxValidationMode() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.NumberBoxValidationMode).TypeHandle); }
+        void StaticInitializer_82_UpdateDeferralPage() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::AtlasToolbox.Views.UpdateDeferralPage).TypeHandle); }
+        void StaticInitializer_83_FavoriteItemDataTemplateSelector() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::AtlasToolbox.Views.FavoriteItemDataTemplateSelector).TypeHandle); }
+        void StaticInitializer_84_HomePage() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::AtlasToolbox.Views.HomePage).TypeHandle); }
+        void StaticInitializer_85_IncompatibleVersionWindow() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::AtlasToolbox.IncompatibleVersionWindow).TypeHandle); }
+        void StaticInitializer_86_ProgressRing() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.ProgressRing).TypeHandle); }
+        void StaticInitializer_87_ProgressRingTemplateSettings() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.ProgressRingTemplateSettings).TypeHandle); }
+        void StaticInitializer_88_LoadingWindow() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::AtlasToolbox.LoadingWindow).TypeHandle); }
+        void StaticInitializer_89_NewProfilePage() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::AtlasToolbox.Views.NewProfilePage).TypeHandle); }
+        void StaticInitializer_90_SettingsPage() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::AtlasToolbox.Views.SettingsPage).TypeHandle); }
+        void StaticInitializer_91_BitmapIconConverter() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::AtlasToolbox.Views.BitmapIconConverter).TypeHandle); }
+        void StaticInitializer_92_ProgressBar() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.ProgressBar).TypeHandle); }
+        void StaticInitializer_94_ProgressBarTemplateSettings() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.ProgressBarTemplateSettings).TypeHandle); }
+        void StaticInitializer_95_SoftwarePage() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::AtlasToolbox.SoftwarePage).TypeHandle); }
+        void StaticInitializer_96_SubSection() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::AtlasToolbox.Views.SubSection).TypeHandle); }
+        void StaticInitializer_97_TreeViewNode() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.TreeViewNode).TypeHandle); }
+        void StaticInitializer_98_IList() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.Controls.TreeViewNode>).TypeHandle); }
+
+        void VectorAdd_30_IList(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::System.Object>)instance;
+            var newItem = (global::System.Object)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_55_List(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::AtlasToolbox.ViewModels.IConfigurationItem>)instance;
+            var newItem = (global::AtlasToolbox.ViewModels.IConfigurationItem)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_98_IList(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Microsoft.UI.Xaml.Controls.TreeViewNode>)instance;
+            var newItem = (global::Microsoft.UI.Xaml.Controls.TreeViewNode)item;
+            collection.Add(newItem);
+        }
+        void MapAdd_0_XamlControlsResources(object instance, object key, object item)
+        {
+            var collection = (global::System.Collections.Generic.IDictionary<global::System.Object, global::System.Object>)instance;
+            var newKey = (global::System.Object)key;
+            var newItem = (global::System.Object)item;
+            collection.Add(newKey, newItem);
+        }
     }
 }
 

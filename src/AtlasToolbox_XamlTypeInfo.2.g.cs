@@ -16,6 +16,887 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
 
     internal partial class XamlTypeInfoProvider
     {
+        private object get_0_XamlControlsResources_UseCompactResources(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.XamlControlsResources)instance).UseCompactResources;
+        }
+        private void set_0_XamlControlsResources_UseCompactResources(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.XamlControlsResources)instance).UseCompactResources = (bool)Value;
+        }
+
+        private object get_1_HeaderTile_Title(
+            object instance)
+        {
+            return ((global::AtlasToolbox.Controls.HeaderTile)instance).Title;
+        }
+        private void set_1_HeaderTile_Title(
+            object instance,
+             object Value)
+        {
+            ((global::AtlasToolbox.Controls.HeaderTile)instance).Title = (string)Value;
+        }
+
+        private object get_2_HeaderTile_Description(
+            object instance)
+        {
+            return ((global::AtlasToolbox.Controls.HeaderTile)instance).Description;
+        }
+        private void set_2_HeaderTile_Description(
+            object instance,
+             object Value)
+        {
+            ((global::AtlasToolbox.Controls.HeaderTile)instance).Description = (string)Value;
+        }
+
+        private object get_3_HeaderTile_Source(
+            object instance)
+        {
+            return ((global::AtlasToolbox.Controls.HeaderTile)instance).Source;
+        }
+        private void set_3_HeaderTile_Source(
+            object instance,
+             object Value)
+        {
+            ((global::AtlasToolbox.Controls.HeaderTile)instance).Source = (string)Value;
+        }
+
+        private object get_4_HeaderTile_Link(
+            object instance)
+        {
+            return ((global::AtlasToolbox.Controls.HeaderTile)instance).Link;
+        }
+        private void set_4_HeaderTile_Link(
+            object instance,
+             object Value)
+        {
+            ((global::AtlasToolbox.Controls.HeaderTile)instance).Link = (string)Value;
+        }
+
+        private object get_5_VisualExtensions_NormalizedCenterPoint(
+            object instance)
+        {
+            return global::CommunityToolkit.WinUI.VisualExtensions.GetNormalizedCenterPoint((global::Microsoft.UI.Xaml.DependencyObject)instance);
+        }
+        private void set_5_VisualExtensions_NormalizedCenterPoint(
+            object instance,
+             object Value)
+        {
+            global::CommunityToolkit.WinUI.VisualExtensions.SetNormalizedCenterPoint((global::Microsoft.UI.Xaml.DependencyObject)instance, (string)Value);
+        }
+
+        private object get_6_VisualExtensions_AnchorPoint(
+            object instance)
+        {
+            return global::CommunityToolkit.WinUI.VisualExtensions.GetAnchorPoint((global::Microsoft.UI.Xaml.DependencyObject)instance);
+        }
+        private void set_6_VisualExtensions_AnchorPoint(
+            object instance,
+             object Value)
+        {
+            global::CommunityToolkit.WinUI.VisualExtensions.SetAnchorPoint((global::Microsoft.UI.Xaml.DependencyObject)instance, (string)Value);
+        }
+
+        private object get_7_VisualExtensions_CenterPoint(
+            object instance)
+        {
+            return global::CommunityToolkit.WinUI.VisualExtensions.GetCenterPoint((global::Microsoft.UI.Xaml.DependencyObject)instance);
+        }
+        private void set_7_VisualExtensions_CenterPoint(
+            object instance,
+             object Value)
+        {
+            global::CommunityToolkit.WinUI.VisualExtensions.SetCenterPoint((global::Microsoft.UI.Xaml.DependencyObject)instance, (string)Value);
+        }
+
+        private object get_8_VisualExtensions_Offset(
+            object instance)
+        {
+            return global::CommunityToolkit.WinUI.VisualExtensions.GetOffset((global::Microsoft.UI.Xaml.DependencyObject)instance);
+        }
+        private void set_8_VisualExtensions_Offset(
+            object instance,
+             object Value)
+        {
+            global::CommunityToolkit.WinUI.VisualExtensions.SetOffset((global::Microsoft.UI.Xaml.DependencyObject)instance, (string)Value);
+        }
+
+        private object get_9_VisualExtensions_Translation(
+            object instance)
+        {
+            return global::CommunityToolkit.WinUI.VisualExtensions.GetTranslation((global::Microsoft.UI.Xaml.DependencyObject)instance);
+        }
+        private void set_9_VisualExtensions_Translation(
+            object instance,
+             object Value)
+        {
+            global::CommunityToolkit.WinUI.VisualExtensions.SetTranslation((global::Microsoft.UI.Xaml.DependencyObject)instance, (string)Value);
+        }
+
+        private object get_10_VisualExtensions_Opacity(
+            object instance)
+        {
+            return global::CommunityToolkit.WinUI.VisualExtensions.GetOpacity((global::Microsoft.UI.Xaml.DependencyObject)instance);
+        }
+        private void set_10_VisualExtensions_Opacity(
+            object instance,
+             object Value)
+        {
+            global::CommunityToolkit.WinUI.VisualExtensions.SetOpacity((global::Microsoft.UI.Xaml.DependencyObject)instance, (double)Value);
+        }
+
+        private object get_11_VisualExtensions_RotationAngle(
+            object instance)
+        {
+            return global::CommunityToolkit.WinUI.VisualExtensions.GetRotationAngle((global::Microsoft.UI.Xaml.DependencyObject)instance);
+        }
+        private void set_11_VisualExtensions_RotationAngle(
+            object instance,
+             object Value)
+        {
+            global::CommunityToolkit.WinUI.VisualExtensions.SetRotationAngle((global::Microsoft.UI.Xaml.DependencyObject)instance, (double)Value);
+        }
+
+        private object get_12_VisualExtensions_RotationAngleInDegrees(
+            object instance)
+        {
+            return global::CommunityToolkit.WinUI.VisualExtensions.GetRotationAngleInDegrees((global::Microsoft.UI.Xaml.DependencyObject)instance);
+        }
+        private void set_12_VisualExtensions_RotationAngleInDegrees(
+            object instance,
+             object Value)
+        {
+            global::CommunityToolkit.WinUI.VisualExtensions.SetRotationAngleInDegrees((global::Microsoft.UI.Xaml.DependencyObject)instance, (double)Value);
+        }
+
+        private object get_13_VisualExtensions_RotationAxis(
+            object instance)
+        {
+            return global::CommunityToolkit.WinUI.VisualExtensions.GetRotationAxis((global::Microsoft.UI.Xaml.DependencyObject)instance);
+        }
+        private void set_13_VisualExtensions_RotationAxis(
+            object instance,
+             object Value)
+        {
+            global::CommunityToolkit.WinUI.VisualExtensions.SetRotationAxis((global::Microsoft.UI.Xaml.DependencyObject)instance, (string)Value);
+        }
+
+        private object get_14_VisualExtensions_Scale(
+            object instance)
+        {
+            return global::CommunityToolkit.WinUI.VisualExtensions.GetScale((global::Microsoft.UI.Xaml.DependencyObject)instance);
+        }
+        private void set_14_VisualExtensions_Scale(
+            object instance,
+             object Value)
+        {
+            global::CommunityToolkit.WinUI.VisualExtensions.SetScale((global::Microsoft.UI.Xaml.DependencyObject)instance, (string)Value);
+        }
+
+        private object get_15_VisualExtensions_Size(
+            object instance)
+        {
+            return global::CommunityToolkit.WinUI.VisualExtensions.GetSize((global::Microsoft.UI.Xaml.DependencyObject)instance);
+        }
+        private void set_15_VisualExtensions_Size(
+            object instance,
+             object Value)
+        {
+            global::CommunityToolkit.WinUI.VisualExtensions.SetSize((global::Microsoft.UI.Xaml.DependencyObject)instance, (string)Value);
+        }
+
+        private object get_16_AnimatedIcon_Source(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.AnimatedIcon)instance).Source;
+        }
+        private void set_16_AnimatedIcon_Source(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.AnimatedIcon)instance).Source = (global::Microsoft.UI.Xaml.Controls.IAnimatedVisualSource2)Value;
+        }
+
+        private object get_17_AnimatedIcon_FallbackIconSource(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.AnimatedIcon)instance).FallbackIconSource;
+        }
+        private void set_17_AnimatedIcon_FallbackIconSource(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.AnimatedIcon)instance).FallbackIconSource = (global::Microsoft.UI.Xaml.Controls.IconSource)Value;
+        }
+
+        private object get_18_AnimatedIcon_MirroredWhenRightToLeft(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.AnimatedIcon)instance).MirroredWhenRightToLeft;
+        }
+        private void set_18_AnimatedIcon_MirroredWhenRightToLeft(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.AnimatedIcon)instance).MirroredWhenRightToLeft = (bool)Value;
+        }
+
+        private object get_19_AnimatedIcon_State(
+            object instance)
+        {
+            return global::Microsoft.UI.Xaml.Controls.AnimatedIcon.GetState((global::Microsoft.UI.Xaml.DependencyObject)instance);
+        }
+        private void set_19_AnimatedIcon_State(
+            object instance,
+             object Value)
+        {
+            global::Microsoft.UI.Xaml.Controls.AnimatedIcon.SetState((global::Microsoft.UI.Xaml.DependencyObject)instance, (string)Value);
+        }
+
+        private object get_20_MicaBackdrop_Kind(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Media.MicaBackdrop)instance).Kind;
+        }
+        private void set_20_MicaBackdrop_Kind(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Media.MicaBackdrop)instance).Kind = (global::Microsoft.UI.Composition.SystemBackdrops.MicaKind)Value;
+        }
+
+        private object get_21_TitleBar_Content(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).Content;
+        }
+        private void set_21_TitleBar_Content(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).Content = (global::Microsoft.UI.Xaml.UIElement)Value;
+        }
+
+        private object get_22_TitleBar_IsPaneToggleButtonVisible(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).IsPaneToggleButtonVisible;
+        }
+        private void set_22_TitleBar_IsPaneToggleButtonVisible(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).IsPaneToggleButtonVisible = (bool)Value;
+        }
+
+        private object get_23_TitleBar_LeftHeader(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).LeftHeader;
+        }
+        private void set_23_TitleBar_LeftHeader(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).LeftHeader = (global::Microsoft.UI.Xaml.UIElement)Value;
+        }
+
+        private object get_24_TitleBar_IconSource(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).IconSource;
+        }
+        private void set_24_TitleBar_IconSource(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).IconSource = (global::Microsoft.UI.Xaml.Controls.IconSource)Value;
+        }
+
+        private object get_25_TitleBar_IsBackButtonEnabled(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).IsBackButtonEnabled;
+        }
+        private void set_25_TitleBar_IsBackButtonEnabled(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).IsBackButtonEnabled = (bool)Value;
+        }
+
+        private object get_26_TitleBar_IsBackButtonVisible(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).IsBackButtonVisible;
+        }
+        private void set_26_TitleBar_IsBackButtonVisible(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).IsBackButtonVisible = (bool)Value;
+        }
+
+        private object get_27_TitleBar_RightHeader(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).RightHeader;
+        }
+        private void set_27_TitleBar_RightHeader(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).RightHeader = (global::Microsoft.UI.Xaml.UIElement)Value;
+        }
+
+        private object get_28_TitleBar_Subtitle(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).Subtitle;
+        }
+        private void set_28_TitleBar_Subtitle(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).Subtitle = (string)Value;
+        }
+
+        private object get_29_TitleBar_TemplateSettings(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).TemplateSettings;
+        }
+
+        private object get_30_TitleBar_Title(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).Title;
+        }
+        private void set_30_TitleBar_Title(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).Title = (string)Value;
+        }
+
+        private object get_31_NavigationView_AlwaysShowHeader(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).AlwaysShowHeader;
+        }
+        private void set_31_NavigationView_AlwaysShowHeader(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).AlwaysShowHeader = (bool)Value;
+        }
+
+        private object get_32_NavigationView_IsPaneToggleButtonVisible(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).IsPaneToggleButtonVisible;
+        }
+        private void set_32_NavigationView_IsPaneToggleButtonVisible(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).IsPaneToggleButtonVisible = (bool)Value;
+        }
+
+        private object get_33_NavigationView_Header(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).Header;
+        }
+        private void set_33_NavigationView_Header(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).Header = (object)Value;
+        }
+
+        private object get_34_NavigationView_IsSettingsVisible(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).IsSettingsVisible;
+        }
+        private void set_34_NavigationView_IsSettingsVisible(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).IsSettingsVisible = (bool)Value;
+        }
+
+        private object get_35_NavigationView_IsTitleBarAutoPaddingEnabled(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).IsTitleBarAutoPaddingEnabled;
+        }
+        private void set_35_NavigationView_IsTitleBarAutoPaddingEnabled(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).IsTitleBarAutoPaddingEnabled = (bool)Value;
+        }
+
+        private object get_36_NavigationView_MenuItems(
+            object instance)
+        {
+            return (global::System.Collections.Generic.IList<object>)((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).MenuItems;
+        }
+
+        private object get_37_NavigationView_FooterMenuItems(
+            object instance)
+        {
+            return (global::System.Collections.Generic.IList<object>)((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).FooterMenuItems;
+        }
+
+        private object get_38_NavigationView_AutoSuggestBox(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).AutoSuggestBox;
+        }
+        private void set_38_NavigationView_AutoSuggestBox(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).AutoSuggestBox = (global::Microsoft.UI.Xaml.Controls.AutoSuggestBox)Value;
+        }
+
+        private object get_39_NavigationView_CompactModeThresholdWidth(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).CompactModeThresholdWidth;
+        }
+        private void set_39_NavigationView_CompactModeThresholdWidth(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).CompactModeThresholdWidth = (double)Value;
+        }
+
+        private object get_40_NavigationView_CompactPaneLength(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).CompactPaneLength;
+        }
+        private void set_40_NavigationView_CompactPaneLength(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).CompactPaneLength = (double)Value;
+        }
+
+        private object get_41_NavigationView_ContentOverlay(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).ContentOverlay;
+        }
+        private void set_41_NavigationView_ContentOverlay(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).ContentOverlay = (global::Microsoft.UI.Xaml.UIElement)Value;
+        }
+
+        private object get_42_NavigationView_DisplayMode(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).DisplayMode;
+        }
+
+        private object get_43_NavigationView_ExpandedModeThresholdWidth(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).ExpandedModeThresholdWidth;
+        }
+        private void set_43_NavigationView_ExpandedModeThresholdWidth(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).ExpandedModeThresholdWidth = (double)Value;
+        }
+
+        private object get_44_NavigationView_FooterMenuItemsSource(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).FooterMenuItemsSource;
+        }
+        private void set_44_NavigationView_FooterMenuItemsSource(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).FooterMenuItemsSource = (object)Value;
+        }
+
+        private object get_45_NavigationView_HeaderTemplate(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).HeaderTemplate;
+        }
+        private void set_45_NavigationView_HeaderTemplate(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).HeaderTemplate = (global::Microsoft.UI.Xaml.DataTemplate)Value;
+        }
+
+        private object get_46_NavigationView_IsBackButtonVisible(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).IsBackButtonVisible;
+        }
+        private void set_46_NavigationView_IsBackButtonVisible(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).IsBackButtonVisible = (global::Microsoft.UI.Xaml.Controls.NavigationViewBackButtonVisible)Value;
+        }
+
+        private object get_47_NavigationView_IsBackEnabled(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).IsBackEnabled;
+        }
+        private void set_47_NavigationView_IsBackEnabled(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).IsBackEnabled = (bool)Value;
+        }
+
+        private object get_48_NavigationView_IsPaneOpen(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).IsPaneOpen;
+        }
+        private void set_48_NavigationView_IsPaneOpen(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).IsPaneOpen = (bool)Value;
+        }
+
+        private object get_49_NavigationView_IsPaneVisible(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).IsPaneVisible;
+        }
+        private void set_49_NavigationView_IsPaneVisible(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).IsPaneVisible = (bool)Value;
+        }
+
+        private object get_50_NavigationView_MenuItemContainerStyle(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).MenuItemContainerStyle;
+        }
+        private void set_50_NavigationView_MenuItemContainerStyle(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).MenuItemContainerStyle = (global::Microsoft.UI.Xaml.Style)Value;
+        }
+
+        private object get_51_NavigationView_MenuItemContainerStyleSelector(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).MenuItemContainerStyleSelector;
+        }
+        private void set_51_NavigationView_MenuItemContainerStyleSelector(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).MenuItemContainerStyleSelector = (global::Microsoft.UI.Xaml.Controls.StyleSelector)Value;
+        }
+
+        private object get_52_NavigationView_MenuItemTemplate(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).MenuItemTemplate;
+        }
+        private void set_52_NavigationView_MenuItemTemplate(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).MenuItemTemplate = (global::Microsoft.UI.Xaml.DataTemplate)Value;
+        }
+
+        private object get_53_NavigationView_MenuItemTemplateSelector(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).MenuItemTemplateSelector;
+        }
+        private void set_53_NavigationView_MenuItemTemplateSelector(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).MenuItemTemplateSelector = (global::Microsoft.UI.Xaml.Controls.DataTemplateSelector)Value;
+        }
+
+        private object get_54_NavigationView_MenuItemsSource(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).MenuItemsSource;
+        }
+        private void set_54_NavigationView_MenuItemsSource(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).MenuItemsSource = (object)Value;
+        }
+
+        private object get_55_NavigationView_OpenPaneLength(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).OpenPaneLength;
+        }
+        private void set_55_NavigationView_OpenPaneLength(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).OpenPaneLength = (double)Value;
+        }
+
+        private object get_56_NavigationView_OverflowLabelMode(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).OverflowLabelMode;
+        }
+        private void set_56_NavigationView_OverflowLabelMode(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).OverflowLabelMode = (global::Microsoft.UI.Xaml.Controls.NavigationViewOverflowLabelMode)Value;
+        }
+
+        private object get_57_NavigationView_PaneCustomContent(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).PaneCustomContent;
+        }
+        private void set_57_NavigationView_PaneCustomContent(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).PaneCustomContent = (global::Microsoft.UI.Xaml.UIElement)Value;
+        }
+
+        private object get_58_NavigationView_PaneDisplayMode(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).PaneDisplayMode;
+        }
+        private void set_58_NavigationView_PaneDisplayMode(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).PaneDisplayMode = (global::Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode)Value;
+        }
+
+        private object get_59_NavigationView_PaneFooter(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).PaneFooter;
+        }
+        private void set_59_NavigationView_PaneFooter(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).PaneFooter = (global::Microsoft.UI.Xaml.UIElement)Value;
+        }
+
+        private object get_60_NavigationView_PaneHeader(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).PaneHeader;
+        }
+        private void set_60_NavigationView_PaneHeader(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).PaneHeader = (global::Microsoft.UI.Xaml.UIElement)Value;
+        }
+
+        private object get_61_NavigationView_PaneTitle(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).PaneTitle;
+        }
+        private void set_61_NavigationView_PaneTitle(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).PaneTitle = (string)Value;
+        }
+
+        private object get_62_NavigationView_PaneToggleButtonStyle(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).PaneToggleButtonStyle;
+        }
+        private void set_62_NavigationView_PaneToggleButtonStyle(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).PaneToggleButtonStyle = (global::Microsoft.UI.Xaml.Style)Value;
+        }
+
+        private object get_63_NavigationView_SelectedItem(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).SelectedItem;
+        }
+        private void set_63_NavigationView_SelectedItem(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).SelectedItem = (object)Value;
+        }
+
+        private object get_64_NavigationView_SelectionFollowsFocus(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).SelectionFollowsFocus;
+        }
+        private void set_64_NavigationView_SelectionFollowsFocus(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).SelectionFollowsFocus = (global::Microsoft.UI.Xaml.Controls.NavigationViewSelectionFollowsFocus)Value;
+        }
+
+        private object get_65_NavigationView_SettingsItem(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).SettingsItem;
+        }
+
+        private object get_66_NavigationView_ShoulderNavigationEnabled(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).ShoulderNavigationEnabled;
+        }
+        private void set_66_NavigationView_ShoulderNavigationEnabled(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).ShoulderNavigationEnabled = (global::Microsoft.UI.Xaml.Controls.NavigationViewShoulderNavigationEnabled)Value;
+        }
+
+        private object get_67_NavigationView_TemplateSettings(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).TemplateSettings;
+        }
+
+        private object get_68_InfoBar_Content(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.InfoBar)instance).Content;
+        }
+        private void set_68_InfoBar_Content(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.InfoBar)instance).Content = (object)Value;
+        }
+
+        private object get_69_InfoBar_IsOpen(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.InfoBar)instance).IsOpen;
+        }
+        private void set_69_InfoBar_IsOpen(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.InfoBar)instance).IsOpen = (bool)Value;
+        }
+
+        private object get_70_InfoBar_ActionButton(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.InfoBar)instance).ActionButton;
+        }
+        private void set_70_InfoBar_ActionButton(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.InfoBar)instance).ActionButton = (global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase)Value;
+        }
+
+        private object get_71_InfoBar_CloseButtonCommand(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.InfoBar)instance).CloseButtonCommand;
+        }
+        private void set_71_InfoBar_CloseButtonCommand(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.InfoBar)instance).CloseButtonCommand = (global::System.Windows.Input.ICommand)Value;
+        }
+
+        private object get_72_InfoBar_CloseButtonCommandParameter(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.InfoBar)instance).CloseButtonCommandParameter;
+        }
+        private void set_72_InfoBar_CloseButtonCommandParameter(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.InfoBar)instance).CloseButtonCommandParameter = (object)Value;
+        }
+
+        private object get_73_InfoBar_CloseButtonStyle(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.InfoBar)instance).CloseButtonStyle;
+        }
+        private void set_73_InfoBar_CloseButtonStyle(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.InfoBar)instance).CloseButtonStyle = (global::Microsoft.UI.Xaml.Style)Value;
+        }
+
+        private object get_74_InfoBar_ContentTemplate(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.InfoBar)instance).ContentTemplate;
+        }
+        private void set_74_InfoBar_ContentTemplate(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.InfoBar)instance).ContentTemplate = (global::Microsoft.UI.Xaml.DataTemplate)Value;
+        }
+
+        private object get_75_InfoBar_IconSource(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.InfoBar)instance).IconSource;
+        }
+        private void set_75_InfoBar_IconSource(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.InfoBar)instance).IconSource = (global::Microsoft.UI.Xaml.Controls.IconSource)Value;
+        }
+
+        private object get_76_InfoBar_IsClosable(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.InfoBar)instance).IsClosable;
+        }
         private void set_76_InfoBar_IsClosable(
             object instance,
              object Value)
@@ -995,6 +1876,186 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
             object instance)
         {
             return ((global::AtlasToolbox.Views.FavoriteItemDataTemplateSelector)instance).MultiOptionConfigurationItem;
+        }
+        private void set_160_FavoriteItemDataTemplateSelector_MultiOptionConfigurationItem(
+            object instance,
+             object Value)
+        {
+            ((global::AtlasToolbox.Views.FavoriteItemDataTemplateSelector)instance).MultiOptionConfigurationItem = (global::Microsoft.UI.Xaml.DataTemplate)Value;
+        }
+
+        private object get_161_ProgressRing_IsActive(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.ProgressRing)instance).IsActive;
+        }
+        private void set_161_ProgressRing_IsActive(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.ProgressRing)instance).IsActive = (bool)Value;
+        }
+
+        private object get_162_ProgressRing_IsIndeterminate(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.ProgressRing)instance).IsIndeterminate;
+        }
+        private void set_162_ProgressRing_IsIndeterminate(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.ProgressRing)instance).IsIndeterminate = (bool)Value;
+        }
+
+        private object get_163_ProgressRing_Maximum(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.ProgressRing)instance).Maximum;
+        }
+        private void set_163_ProgressRing_Maximum(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.ProgressRing)instance).Maximum = (double)Value;
+        }
+
+        private object get_164_ProgressRing_Minimum(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.ProgressRing)instance).Minimum;
+        }
+        private void set_164_ProgressRing_Minimum(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.ProgressRing)instance).Minimum = (double)Value;
+        }
+
+        private object get_165_ProgressRing_TemplateSettings(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.ProgressRing)instance).TemplateSettings;
+        }
+
+        private object get_166_ProgressRing_Value(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.ProgressRing)instance).Value;
+        }
+        private void set_166_ProgressRing_Value(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.ProgressRing)instance).Value = (double)Value;
+        }
+
+        private object get_167_SettingsPage_Version(
+            object instance)
+        {
+            return ((global::AtlasToolbox.Views.SettingsPage)instance).Version;
+        }
+
+        private object get_168_ProgressBar_IsIndeterminate(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.ProgressBar)instance).IsIndeterminate;
+        }
+        private void set_168_ProgressBar_IsIndeterminate(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.ProgressBar)instance).IsIndeterminate = (bool)Value;
+        }
+
+        private object get_169_ProgressBar_ShowError(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.ProgressBar)instance).ShowError;
+        }
+        private void set_169_ProgressBar_ShowError(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.ProgressBar)instance).ShowError = (bool)Value;
+        }
+
+        private object get_170_ProgressBar_ShowPaused(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.ProgressBar)instance).ShowPaused;
+        }
+        private void set_170_ProgressBar_ShowPaused(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.ProgressBar)instance).ShowPaused = (bool)Value;
+        }
+
+        private object get_171_ProgressBar_TemplateSettings(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.ProgressBar)instance).TemplateSettings;
+        }
+
+        private object get_172_TreeViewNode_Children(
+            object instance)
+        {
+            return (global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.Controls.TreeViewNode>)((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).Children;
+        }
+
+        private object get_173_TreeViewNode_Content(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).Content;
+        }
+        private void set_173_TreeViewNode_Content(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).Content = (object)Value;
+        }
+
+        private object get_174_TreeViewNode_Depth(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).Depth;
+        }
+
+        private object get_175_TreeViewNode_HasChildren(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).HasChildren;
+        }
+
+        private object get_176_TreeViewNode_HasUnrealizedChildren(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).HasUnrealizedChildren;
+        }
+        private void set_176_TreeViewNode_HasUnrealizedChildren(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).HasUnrealizedChildren = (bool)Value;
+        }
+
+        private object get_177_TreeViewNode_IsExpanded(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).IsExpanded;
+        }
+        private void set_177_TreeViewNode_IsExpanded(
+            object instance,
+             object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).IsExpanded = (bool)Value;
+        }
+
+        private object get_178_TreeViewNode_Parent(
+            object instance)
+        {
+            return ((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).Parent;
         }
     }
 }
