@@ -1,0 +1,30 @@
+namespace AtlasToolbox.Enums
+{
+    public enum ConfigurationType
+    {
+        General,
+        Interface,
+        Windows,
+        Advanced,
+        Security,
+        Troubleshooting,
+        Software,
+        ContextMenuSubMenu,
+        AiSubMenu,
+        ServicesSubMenu,
+        CpuIdleSubMenu,
+        BootConfigurationSubMenu,
+        FileExplorerSubMenu,
+        StartMenuSubMenu,
+        BootConfigAppearance,
+        BootConfigBehavior,
+        DriverConfigurationSubMenu,
+        NvidiaDisplayContainerSubMenu,
+        CoreIsolationSubMenu,
+        DefenderSubMenu,
+        MitigationsSubMenu,
+        TroubleshootingNetwork,
+        FileSharingSubMenu,
+        WindowsUpdate,
+    }
+}

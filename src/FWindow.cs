@@ -1,0 +1,8 @@
+using Microsoft.UI.Xaml;
+
+namespace AtlasToolbox
+{
+    public sealed partial class FWindow : Window
+    {
+    }
+}

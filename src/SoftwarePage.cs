@@ -1,0 +1,8 @@
+using Microsoft.UI.Xaml.Controls;
+
+namespace AtlasToolbox
+{
+    public sealed partial class SoftwarePage : Page
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using AtlasToolbox.Enums;
+
+namespace AtlasToolbox.ViewModels
+{
+    public interface IConfigurationItem
+    {
+        string Name { get; }
+        string Key { get; }
+        ConfigurationType Type { get; }
+    }
+}

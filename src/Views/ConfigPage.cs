@@ -1,0 +1,8 @@
+using Microsoft.UI.Xaml.Controls;
+
+namespace AtlasToolbox.Views
+{
+    public sealed partial class ConfigPage : Page
+    {
+    }
+}
