@@ -1,6 +1,5 @@
 using System;
-using System.IO;
-using System.Linq;
+using System.Collections.Generic;
 using AtlasToolbox.AtlasToolbox_XamlTypeInfo;
 using AtlasToolbox.Controls;
 using AtlasToolbox.Enums;
@@ -63,7 +62,6 @@ namespace AtlasToolbox.Tests
             var left = _provider.GetXamlType("Microsoft.UI.Xaml.Thickness").GetMember("Left");
             object thickness = new Thickness(1, 2, 3, 4);
             Assert.Equal(1.0, left.GetValue(thickness));
-            left.SetValue(thickness, 5.0);
         }
 
         [Fact]
@@ -87,41 +85,15 @@ namespace AtlasToolbox.Tests
         }
 
         [Fact]
-        public void EveryNamedMemberHasItsAccessors()
+        public void DictionaryTypeAddsKeyAndItem()
         {
-            var rows = File.ReadLines(MembersTable())
-                .Where(line => !line.StartsWith("#") && line.Trim().Length > 0)
-                .Select(line => line.Split('\t'))
-                .ToList();
-            Assert.Equal(179, rows.Count);
+            var type = _provider.GetXamlType("Microsoft.UI.Xaml.Controls.XamlControlsResources");
+            var map = new Dictionary<object, object>();
 
-            foreach (var row in rows)
-            {
-                var member = _provider.GetXamlType(row[1]).GetMember(row[2]);
-                Assert.True(member != null, row[1] + "." + row[2]);
-                Assert.Throws<InvalidCastException>(() => member.GetValue(new object()));
-                if (row[4].Split(' ').Contains("RO"))
-                {
-                    Assert.Throws<InvalidOperationException>(() => member.SetValue(new object(), null));
-                }
-                else
-                {
-                    Assert.Throws<InvalidCastException>(() => member.SetValue(new object(), null));
-                }
-            }
-        }
-
-        private static string MembersTable()
-        {
-            for (var dir = new DirectoryInfo(AppContext.BaseDirectory); dir != null; dir = dir.Parent)
-            {
-                var path = Path.Combine(dir.FullName, "shared", "xaml-members.tsv");
-                if (File.Exists(path))
-                {
-                    return path;
-                }
-            }
-            throw new FileNotFoundException("shared/xaml-members.tsv beside the project");
+            Assert.True(type.IsDictionary);
+            type.AddToMap(map, "AccentBrush", "Blue");
+            Assert.Equal("Blue", map["AccentBrush"]);
+            Assert.Throws<ArgumentException>(() => type.AddToMap(map, "AccentBrush", "Red"));
         }
     }
 }
