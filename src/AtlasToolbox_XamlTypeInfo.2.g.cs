@@ -967,7 +967,7 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
             object instance,
              object Value)
         {
-            global::Microsoft.UI.Xaml.Thickness that = ((global::Microsoft.UI.Xaml.Thickness)instance);
+            ref global::Microsoft.UI.Xaml.Thickness that = ref global::System.Runtime.CompilerServices.Unsafe.Unbox<global::Microsoft.UI.Xaml.Thickness>(instance);
             that.Left = (double)Value;
         }
 
@@ -980,7 +980,7 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
             object instance,
              object Value)
         {
-            global::Microsoft.UI.Xaml.Thickness that = ((global::Microsoft.UI.Xaml.Thickness)instance);
+            ref global::Microsoft.UI.Xaml.Thickness that = ref global::System.Runtime.CompilerServices.Unsafe.Unbox<global::Microsoft.UI.Xaml.Thickness>(instance);
             that.Top = (double)Value;
         }
 
@@ -993,7 +993,7 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
             object instance,
              object Value)
         {
-            global::Microsoft.UI.Xaml.Thickness that = ((global::Microsoft.UI.Xaml.Thickness)instance);
+            ref global::Microsoft.UI.Xaml.Thickness that = ref global::System.Runtime.CompilerServices.Unsafe.Unbox<global::Microsoft.UI.Xaml.Thickness>(instance);
             that.Right = (double)Value;
         }
 
@@ -1006,7 +1006,7 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
             object instance,
              object Value)
         {
-            global::Microsoft.UI.Xaml.Thickness that = ((global::Microsoft.UI.Xaml.Thickness)instance);
+            ref global::Microsoft.UI.Xaml.Thickness that = ref global::System.Runtime.CompilerServices.Unsafe.Unbox<global::Microsoft.UI.Xaml.Thickness>(instance);
             that.Bottom = (double)Value;
         }
 
@@ -1019,7 +1019,7 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
             object instance,
              object Value)
         {
-            global::Microsoft.UI.Xaml.CornerRadius that = ((global::Microsoft.UI.Xaml.CornerRadius)instance);
+            ref global::Microsoft.UI.Xaml.CornerRadius that = ref global::System.Runtime.CompilerServices.Unsafe.Unbox<global::Microsoft.UI.Xaml.CornerRadius>(instance);
             that.TopLeft = (double)Value;
         }
 
@@ -1032,7 +1032,7 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
             object instance,
              object Value)
         {
-            global::Microsoft.UI.Xaml.CornerRadius that = ((global::Microsoft.UI.Xaml.CornerRadius)instance);
+            ref global::Microsoft.UI.Xaml.CornerRadius that = ref global::System.Runtime.CompilerServices.Unsafe.Unbox<global::Microsoft.UI.Xaml.CornerRadius>(instance);
             that.TopRight = (double)Value;
         }
 
@@ -1045,7 +1045,7 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
             object instance,
              object Value)
         {
-            global::Microsoft.UI.Xaml.CornerRadius that = ((global::Microsoft.UI.Xaml.CornerRadius)instance);
+            ref global::Microsoft.UI.Xaml.CornerRadius that = ref global::System.Runtime.CompilerServices.Unsafe.Unbox<global::Microsoft.UI.Xaml.CornerRadius>(instance);
             that.BottomRight = (double)Value;
         }
 
@@ -1058,7 +1058,7 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
             object instance,
              object Value)
         {
-            global::Microsoft.UI.Xaml.CornerRadius that = ((global::Microsoft.UI.Xaml.CornerRadius)instance);
+            ref global::Microsoft.UI.Xaml.CornerRadius that = ref global::System.Runtime.CompilerServices.Unsafe.Unbox<global::Microsoft.UI.Xaml.CornerRadius>(instance);
             that.BottomLeft = (double)Value;
         }
 

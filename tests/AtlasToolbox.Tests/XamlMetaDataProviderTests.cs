@@ -62,6 +62,8 @@ namespace AtlasToolbox.Tests
             var left = _provider.GetXamlType("Microsoft.UI.Xaml.Thickness").GetMember("Left");
             object thickness = new Thickness(1, 2, 3, 4);
             Assert.Equal(1.0, left.GetValue(thickness));
+            left.SetValue(thickness, 5.0);
+            Assert.Equal(5.0, left.GetValue(thickness));
         }
 
         [Fact]
