@@ -101,7 +101,7 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
                 }
                 break;
 
-            case 10: // HomePageHeaderImage
+            case 10: // AtlasToolbox.Controls.HomePageHeaderImage
                 {
                 xamlUserType = new global::AtlasToolbox.AtlasToolbox_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.UserControl"));
                 xamlUserType.Activator = Activate_10_HomePageHeaderImage;
@@ -578,7 +578,7 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
                 }
                 break;
 
-            case 56: // AtlasToolbox.Interfaces.IConfigurationItem
+            case 56: // AtlasToolbox.ViewModels.IConfigurationItem
                 {
                 xamlUserType = new global::AtlasToolbox.AtlasToolbox_XamlTypeInfo.XamlUserType(this, typeName, userType, null);
                 xamlUserType.StaticInitializer = StaticInitializer_56_IConfigurationItem;
@@ -672,7 +672,7 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
                 }
                 break;
 
-            case 61: // AtlasToolbox.Converters.FontIconConverter
+            case 61: // AtlasToolbox.Views.FontIconConverter
                 {
                 xamlUserType = new global::AtlasToolbox.AtlasToolbox_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Object"));
                 xamlUserType.Activator = Activate_61_FontIconConverter;
@@ -682,7 +682,7 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
                 }
                 break;
 
-            case 62: // AtlasToolbox.TemplateSelectors.ConfigItemDataTemplateSelector
+            case 62: // AtlasToolbox.Views.ConfigItemDataTemplateSelector
                 {
                 xamlUserType = new global::AtlasToolbox.AtlasToolbox_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.DataTemplateSelector"));
                 xamlUserType.Activator = Activate_62_ConfigItemDataTemplateSelector;
@@ -782,7 +782,7 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
                 }
                 break;
 
-            case 72: // AtlasToolbox.ConfigPage
+            case 72: // AtlasToolbox.Views.ConfigPage
                 {
                 xamlUserType = new global::AtlasToolbox.AtlasToolbox_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                 xamlUserType.Activator = Activate_72_ConfigPage;
@@ -798,7 +798,7 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
                 }
                 break;
 
-            case 74: // AtlasToolbox.EdgeRemoverPage
+            case 74: // AtlasToolbox.Views.CustomViews.EdgeRemoverPage
                 {
                 xamlUserType = new global::AtlasToolbox.AtlasToolbox_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                 xamlUserType.Activator = Activate_74_EdgeRemoverPage;
@@ -884,7 +884,7 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
                 }
                 break;
 
-            case 82: // AtlasToolbox.UpdateDeferralPage
+            case 82: // AtlasToolbox.Views.UpdateDeferralPage
                 {
                 xamlUserType = new global::AtlasToolbox.AtlasToolbox_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                 xamlUserType.Activator = Activate_82_UpdateDeferralPage;
@@ -894,7 +894,7 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
                 }
                 break;
 
-            case 83: // AtlasToolbox.TemplateSelectors.FavoriteItemDataTemplateSelector
+            case 83: // AtlasToolbox.Views.FavoriteItemDataTemplateSelector
                 {
                 xamlUserType = new global::AtlasToolbox.AtlasToolbox_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.DataTemplateSelector"));
                 xamlUserType.Activator = Activate_83_FavoriteItemDataTemplateSelector;
@@ -908,7 +908,7 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
                 }
                 break;
 
-            case 84: // AtlasToolbox.Pages.HomePage
+            case 84: // AtlasToolbox.Views.HomePage
                 {
                 xamlUserType = new global::AtlasToolbox.AtlasToolbox_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                 xamlUserType.Activator = Activate_84_HomePage;
@@ -918,7 +918,7 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
                 }
                 break;
 
-            case 85: // AtlasToolbox.Windows.IncompatibleVersionWindow
+            case 85: // AtlasToolbox.IncompatibleVersionWindow
                 {
                 xamlUserType = new global::AtlasToolbox.AtlasToolbox_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Window"));
                 xamlUserType.Activator = Activate_85_IncompatibleVersionWindow;
@@ -952,7 +952,7 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
                 }
                 break;
 
-            case 88: // AtlasToolbox.Windows.LoadingWindow
+            case 88: // AtlasToolbox.LoadingWindow
                 {
                 xamlUserType = new global::AtlasToolbox.AtlasToolbox_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Window"));
                 xamlUserType.Activator = Activate_88_LoadingWindow;
@@ -962,7 +962,7 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
                 }
                 break;
 
-            case 89: // AtlasToolbox.Pages.NewProfilePage
+            case 89: // AtlasToolbox.Views.NewProfilePage
                 {
                 xamlUserType = new global::AtlasToolbox.AtlasToolbox_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                 xamlUserType.StaticInitializer = StaticInitializer_89_NewProfilePage;
@@ -971,7 +971,7 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
                 }
                 break;
 
-            case 90: // AtlasToolbox.Pages.SettingsPage
+            case 90: // AtlasToolbox.Views.SettingsPage
                 {
                 xamlUserType = new global::AtlasToolbox.AtlasToolbox_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                 xamlUserType.Activator = Activate_90_SettingsPage;
@@ -982,7 +982,7 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
                 }
                 break;
 
-            case 91: // AtlasToolbox.Converters.BitmapIconConverter
+            case 91: // AtlasToolbox.Views.BitmapIconConverter
                 {
                 xamlUserType = new global::AtlasToolbox.AtlasToolbox_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Object"));
                 xamlUserType.Activator = Activate_91_BitmapIconConverter;
@@ -1020,7 +1020,7 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
                 }
                 break;
 
-            case 95: // AtlasToolbox.Pages.SoftwarePage
+            case 95: // AtlasToolbox.SoftwarePage
                 {
                 xamlUserType = new global::AtlasToolbox.AtlasToolbox_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                 xamlUserType.Activator = Activate_95_SoftwarePage;
@@ -1030,7 +1030,7 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
                 }
                 break;
 
-            case 96: // AtlasToolbox.Pages.SubSection
+            case 96: // AtlasToolbox.Views.SubSection
                 {
                 xamlUserType = new global::AtlasToolbox.AtlasToolbox_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                 xamlUserType.Activator = Activate_96_SubSection;
