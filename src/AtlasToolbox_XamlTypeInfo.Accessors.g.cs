@@ -445,13 +445,13 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
         private object get_36_NavigationView_MenuItems(
             object instance)
         {
-            return (global::System.Collections.Generic.IList<object>)((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).MenuItems;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).MenuItems;
         }
 
         private object get_37_NavigationView_FooterMenuItems(
             object instance)
         {
-            return (global::System.Collections.Generic.IList<object>)((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).FooterMenuItems;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).FooterMenuItems;
         }
 
         private object get_38_NavigationView_AutoSuggestBox(
@@ -1131,7 +1131,7 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
         private object get_96_NavigationViewItem_MenuItems(
             object instance)
         {
-            return (global::System.Collections.Generic.IList<object>)((global::Microsoft.UI.Xaml.Controls.NavigationViewItem)instance).MenuItems;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationViewItem)instance).MenuItems;
         }
 
         private object get_97_NavigationViewItem_MenuItemsSource(
@@ -1227,7 +1227,7 @@ namespace AtlasToolbox.AtlasToolbox_XamlTypeInfo
         private object get_106_SettingsExpander_Items(
             object instance)
         {
-            return (global::System.Collections.Generic.IList<object>)((global::CommunityToolkit.WinUI.Controls.SettingsExpander)instance).Items;
+            return ((global::CommunityToolkit.WinUI.Controls.SettingsExpander)instance).Items;
         }
         private void set_106_SettingsExpander_Items(
             object instance,
